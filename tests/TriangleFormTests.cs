@@ -7,6 +7,8 @@ namespace Triangle.Tests
 {
 	public class TriangleFormTests : IDisposable
 	{
+		// the six input boxes, in the form's own order: A, B, C, a, b, c
+		private static readonly string[] names = {"AAngleBox", "BAngleBox", "CAngleBox", "ASideBox", "BSideBox", "CSideBox"};
 		private readonly TriangleForm form = new TriangleForm();
 
 		public TriangleFormTests()
@@ -79,7 +81,6 @@ namespace Triangle.Tests
 		public void SolveFillsInTheUnknowns(string A, string B, string C, string a, string b, string c,
 			double wantA, double wantB, double wantC, double wanta, double wantb, double wantc)
 		{
-			string[] names = {"AAngleBox", "BAngleBox", "CAngleBox", "ASideBox", "BSideBox", "CSideBox"};
 			string[] typed = {A, B, C, a, b, c};
 			double[] want = {wantA, wantB, wantC, wanta, wantb, wantc};
 			for (int i = 0; i < names.Length; i++)
@@ -147,7 +148,6 @@ namespace Triangle.Tests
 		[Fact]
 		public void ResetEmptiesTheBoxes()
 		{
-			string[] names = {"AAngleBox", "BAngleBox", "CAngleBox", "ASideBox", "BSideBox", "CSideBox"};
 			foreach (string name in names)
 			{
 				Type(name, "1");
