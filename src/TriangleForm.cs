@@ -210,7 +210,7 @@ namespace Triangle
 			}
 
 			// solve the triangle
-			if (known_angles == 2)
+			if (known_angles == 2 || (known_angles == 3 && known_sides == 1))
 			{
 				SolveASA();
 				return;
@@ -417,7 +417,8 @@ namespace Triangle
 		}
 
 		/// <summary>
-		/// One angle box is empty here, and the missing angle is taken as 180 minus the other two.
+		/// At most one angle box is empty here. The empty one, or C when all three are filled, is taken
+		/// as 180 minus the other two.
 		/// </summary>
 		void SolveASA()
 		{

@@ -71,12 +71,13 @@ namespace Triangle.Tests
 		}
 
 		[Theory]
-		// SSS, SAS, SSA, ASA, AAS, AAA: A, B, C, a, b, c typed, then the six expected
+		// SSS, SAS, SSA, ASA, AAS, three angles and a side, AAA: A, B, C, a, b, c typed, then the six expected
 		[InlineData("", "", "", "3", "4", "5", 36.8699, 53.1301, 90, 3, 4, 5)]
 		[InlineData("", "", "90", "3", "4", "", 36.8699, 53.1301, 90, 3, 4, 5)]
 		[InlineData("90", "", "", "2", "1", "", 90, 30, 60, 2, 1, 1.7321)]
 		[InlineData("30", "60", "", "", "", "2", 30, 60, 90, 1, 1.7321, 2)]
 		[InlineData("", "60", "90", "1", "", "", 30, 60, 90, 1, 1.7321, 2)]
+		[InlineData("30", "60", "90", "2", "", "", 30, 60, 90, 2, 3.4641, 4)]
 		[InlineData("30", "60", "90", "", "", "", 30, 60, 90, 1, 1.7321, 2)]
 		public void SolveFillsInTheUnknowns(string A, string B, string C, string a, string b, string c,
 			double wantA, double wantB, double wantC, double wanta, double wantb, double wantc)
