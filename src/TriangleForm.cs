@@ -521,16 +521,16 @@ namespace Triangle
 											   BAngleBox,
 											   CAngleBox};			
 
-			double[] rad_angles = new double[3];
+			double[] deg_angles = new double[3];
 			for (int i=0; i < inputs.Length; i++)
 			{
 				// read the angles (in degrees)
-				rad_angles[i] = Convert.ToDouble(inputs[i].Text);	
+				deg_angles[i] = Convert.ToDouble(inputs[i].Text);	
 			}
 
-			double A = rad_angles[0]* Math.PI/180;
-			double B = rad_angles[1]* Math.PI/180;
-			double C = rad_angles[2]* Math.PI/180;
+			double A = deg_angles[0]* Math.PI/180;
+			double B = deg_angles[1]* Math.PI/180;
+			double C = deg_angles[2]* Math.PI/180;
 			double a,b,c;
 
 			// if an angle is 90, the triangle is a special case of an
